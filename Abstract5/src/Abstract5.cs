@@ -10,7 +10,7 @@ namespace Abstract5
     }
     #endregion
 
-    #region IMyAbs
+    #region MyAbs
 
     abstract class MyAbs : IInterface        // create MyAbs
     {
